@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace msclr.interop
+{
+	internal class context_node_base
+	{
+		public static bool _Needs_Context = true;
+	}
+	internal unsafe class UnmanagedBuffer : context_node_base, IDisposable
+	{
+		private sbyte* _ptr;
+
+		private void ScopedCleanup()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
+		{
+			Module1.bxb((void*)_ptr);
+			GC.KeepAlive(this);
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				ScopedCleanup();
+				return;
+			}
+			Cleanup();
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+	internal class MarshaledString : context_node_base, IDisposable
+	{
+		private IntPtr _ip;
+
+		public unsafe MarshaledString(char** _to_object, string _from_object)
+		{
+			IntPtr intPtr = Marshal.StringToHGlobalUni(_from_object);
+			_ip = intPtr;
+			*_to_object = (char*)_ip.ToPointer();
+			GC.KeepAlive(this);
+		}
+
+		private void ScopedCleanup()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
+		{
+			if (_ip != IntPtr.Zero)
+			{
+				Marshal.FreeHGlobal(_ip);
+			}
+			GC.KeepAlive(this);
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				ScopedCleanup();
+				return;
+			}
+			Cleanup();
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+	internal class marshal_context : IDisposable
+	{
+		internal readonly LinkedList<object> _clean_up_list = new LinkedList<object>();
+
+		public marshal_context()
+		{
+		}
+
+		private void __ClrCleanup()
+		{
+			LinkedList<object>.Enumerator enumerator = _clean_up_list.GetEnumerator();
+			object obj = null;
+			while (enumerator.MoveNext())
+			{
+				obj = enumerator.Current;
+				IDisposable disposable = obj as IDisposable;
+				if (disposable != null)
+				{
+					disposable.Dispose();
+				}
+			}
+			GC.KeepAlive(this);
+		}
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				__ClrCleanup();
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+}

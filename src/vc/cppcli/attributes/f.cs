@@ -1,0 +1,12 @@
+using System;
+
+namespace vc.cppcli.attributes.m
+{
+	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+	internal class CppInlineNamespaceAttribute : Attribute
+	{
+		public CppInlineNamespaceAttribute(string A_0)
+		{
+		}
+	}
+}

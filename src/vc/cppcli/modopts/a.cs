@@ -1,0 +1,6 @@
+namespace vc.cppcli.modopts.i
+{
+	internal class IsChar16_t
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace vc.cppcli.modopts.i
+{
+	internal class IsChar32_t
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace vc.cppcli.modopts.e
+{
+	internal class IsChar32_t
+	{
+	}
+}
