@@ -13,6 +13,13 @@ namespace msclr.interop
 	{
 		private sbyte* _ptr;
 
+		public UnmanagedBuffer(sbyte** _to_object, string _from_object)
+		{
+			_ptr = (sbyte*)Marshal.StringToHGlobalAnsi(_from_object).ToPointer();
+			*_to_object = _ptr;
+			GC.KeepAlive(this);
+		}
+
 		private void ScopedCleanup()
 		{
 			Cleanup();
