@@ -3,7 +3,7 @@ using System;
 namespace Autodesk.Connectivity.LicenseWrapper
 {
     #region Enum Definitions
-    public enum ClicWrapperStatus : uint   
+    public enum ClicWrapperStatus : uint
     {
         ADLSDK_STATUS_OK = 0,
         ADLSDK_STATUS_NOTIMPLEMENTED = 1,
@@ -44,8 +44,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         ADLSDK_UPDATE_REASON_REGISTRATION_ERROR = 5
     }
 
-    public enum ClicWrapperOptMask :        
-        uint        
+    public enum ClicWrapperOptMask : uint
     {
         ADLSDK_OPT_ROLE = 0x00000001,
         ADLSDK_OPT_CASCADING = 0x00000002,
@@ -70,8 +69,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         ADLSDK_ROLE_EXTENSION
     }
 
-    public enum ClicWrapperSSOProtocol     
-        : uint     
+    public enum ClicWrapperSSOProtocol : uint
     {
         ADLSDK_SSO_OAUTH1 = 0,
         ADLSDK_SSO_OAUTH2 = 1
@@ -85,8 +83,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         ADLSDK_UI_SILENT = 3
     }
 
-    public enum ClicWrapperLicenseType     
-        : uint     
+    public enum ClicWrapperLicenseType : uint
     {
         LICENSE_TYPE_UNKNOWN = 0,
         LICENSE_TYPE_LOCAL = 1,
@@ -105,8 +102,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         adlsdkLicenseType_LAST = 14
     }
 
-    public enum ClicWrapperLicenseModel     
-        : uint     
+    public enum ClicWrapperLicenseModel : uint
     {
         LICENSE_MODEL_UNKNOWN = 0,
         LICENSE_MODEL_STANDARD = 1,
@@ -117,8 +113,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         adlsdkLicenseModel_LAST = 6
     }
 
-    public enum ClicWrapperLicenseMethod     
-        : uint     
+    public enum ClicWrapperLicenseMethod : uint
     {
         LICENSE_METHOD_UNKNOWN = 0,
         LICENSE_METHOD_NETWORK = 1,
@@ -128,8 +123,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         adlsdkLicenseMethod_LAST = 5
     }
 
-    public enum ClicWrapperLicenseUsage     
-        : uint    
+    public enum ClicWrapperLicenseUsage : uint
     {
         LICENSE_USAGE_UNKNOWN = 0,
         LICENSE_USAGE_COMMERCIAL = 1,
@@ -142,8 +136,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         adlsdkLicenseUsage_LAST = 8
     }
 
-    public enum ClicWrapperLicenseBehavior     
-        : uint     
+    public enum ClicWrapperLicenseBehavior : uint
     {
         LICENSE_BEHAVIOR_UNKNOWN = 0,
         LICENSE_BEHAVIOR_PERMANENT = 1,
@@ -155,8 +148,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         adlsdkLicenseBehavior_LAST = 7
     }
 
-    public enum ClicWrapperLicenseExpireState     
-        : uint     
+    public enum ClicWrapperLicenseExpireState : uint
     {
         LICENSE_EXPDATE_UNKNOWN = 0,
         LICENSE_EXPDATE_PERMANENT = 1,
@@ -167,8 +159,7 @@ namespace Autodesk.Connectivity.LicenseWrapper
         adlsdkLicenseExpireState_LAST = 6
     }
 
-    public enum ClicWrapperLicenseState     
-        : uint     
+    public enum ClicWrapperLicenseState : uint
     {
         LICENSE_STATE_NONE = 0,
         LICENSE_STATE_ACTIVATED = 1,
