@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Autodesk.Connectivity.LicenseWrapper;
-using d;
+using CrtImplementationDetails;
 using msclr.interop;
 using Xunit;
 
