@@ -12,7 +12,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void Destruct(exception_ptr* A_0)
 		{
-			Module1.azj(A_0);
+			NativeRuntime.DestroyExceptionPtr(A_0);
 		}
 	}
 }

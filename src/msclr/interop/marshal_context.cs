@@ -27,7 +27,7 @@ namespace msclr.interop
 
 		private void Cleanup()
 		{
-			Module1.bxb((void*)_ptr);
+			NativeRuntime.DeleteArray(_ptr);
 			GC.KeepAlive(this);
 		}
 
