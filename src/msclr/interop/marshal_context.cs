@@ -55,8 +55,7 @@ namespace msclr.interop
 
 		public unsafe MarshaledString(char** _to_object, string _from_object)
 		{
-			IntPtr intPtr = Marshal.StringToHGlobalUni(_from_object);
-			_ip = intPtr;
+			_ip = Marshal.StringToHGlobalUni(_from_object);
 			*_to_object = (char*)_ip.ToPointer();
 			GC.KeepAlive(this);
 		}
@@ -104,11 +103,9 @@ namespace msclr.interop
 		private void __ClrCleanup()
 		{
 			LinkedList<object>.Enumerator enumerator = _clean_up_list.GetEnumerator();
-			object obj = null;
 			while (enumerator.MoveNext())
 			{
-				obj = enumerator.Current;
-				IDisposable disposable = obj as IDisposable;
+				IDisposable disposable = enumerator.Current as IDisposable;
 				if (disposable != null)
 				{
 					disposable.Dispose();
