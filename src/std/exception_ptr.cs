@@ -10,9 +10,9 @@ namespace std
 		private long _data;
 
 		[SpecialName]
-		public unsafe static void Destruct(exception_ptr* A_0)
+		public unsafe static void Destruct(exception_ptr* ptr)
 		{
-			NativeRuntime.DestroyExceptionPtr(A_0);
+			NativeRuntime.DestroyExceptionPtr(ptr);
 		}
 	}
 }
